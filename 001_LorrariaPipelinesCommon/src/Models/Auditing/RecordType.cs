@@ -1,0 +1,8 @@
+namespace Lorraria.Pipelines.Common.Models.Auditing
+{
+    public enum RecordType
+    {
+        File,
+        Transaction
+    }
+}

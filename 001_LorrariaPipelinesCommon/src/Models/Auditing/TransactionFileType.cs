@@ -1,0 +1,10 @@
+namespace Lorraria.Pipelines.Common.Models.Auditing
+{
+    public enum TransactionFileType
+    {
+        Policy,
+        DirectBill,
+        EDoc,
+        Claim,
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace Lorraria.Common
+{
+    public class FoldIgnoreAttribute : Attribute
+    {
+    }
+}

@@ -1,0 +1,29 @@
+using Newtonsoft.Json.Linq;
+using System;
+using System.Reflection;
+using System.Linq;
+using Newtonsoft.Json;
+
+namespace Lorraria.Common
+{
+    public class LorrariaDoesNotParticipateInUpdatesAttribute : Attribute
+    {
+        public static void RemoveMarkedFieldsFrom<T>(JObject data)
+        {
+            var fields = typeof(T).GetProperties()
+                .Select(property =>
+                    new { property, markerAttribute = property.GetCustomAttribute<LorrariaDoesNotParticipateInUpdatesAttribute>(true) })
+                .Select(a =>
+                    new { a, fieldAttribute = a.property.GetCustomAttribute<JsonPropertyAttribute>(true) })
+                .Where(a => a.a.markerAttribute != null && a.fieldAttribute != null)
+                .Select(a => a.fieldAttribute.PropertyName);
+
+            foreach (var field in fields)
+            {
+                data.Remove(field);
+            }
+        }
+
+
+    }
+}

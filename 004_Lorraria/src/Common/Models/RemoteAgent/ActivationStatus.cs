@@ -1,0 +1,10 @@
+namespace Lorraria.Common.Models.RemoteAgent
+{
+    public enum ActivationStatus
+    {
+        Unknown,
+        KnownButPending,
+        Approved,
+        Denied
+    }
+}

@@ -1,0 +1,7 @@
+namespace Lorraria.ETL
+{
+    public interface ILineOfBusinessOverridden
+    {
+        string LineOfBusinessCode { get; }
+    }
+}

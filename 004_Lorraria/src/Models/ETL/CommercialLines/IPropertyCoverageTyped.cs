@@ -1,0 +1,7 @@
+namespace Lorraria.Models.ETL.CommercialLines
+{
+    public interface IPropertyCoverageTyped
+    {
+        string CoverageType { get; set; }
+    }
+}

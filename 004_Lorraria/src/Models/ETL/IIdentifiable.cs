@@ -1,0 +1,7 @@
+namespace Lorraria.Models.ETL
+{
+    public interface IIdentifiable<T>
+    {
+        bool IdentifiesAs(T existingItem);
+    }
+}

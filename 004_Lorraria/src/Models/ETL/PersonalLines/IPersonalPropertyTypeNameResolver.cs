@@ -1,0 +1,7 @@
+namespace Lorraria.Models.ETL.PersonalLines
+{
+    public interface IPersonalPropertyTypeNameResolver
+    {
+        string Resolve(string typeCode);
+    }
+}

@@ -1,0 +1,11 @@
+namespace Lorraria.Models.RemoteAgent
+{
+    public enum ActivationStatus
+    {
+        Unknown,
+
+        KnownButPending,
+        Approved,
+        Denied
+    }
+}
