@@ -14,6 +14,11 @@ namespace Lorraria.CloudManagement
     {
         private static readonly ILogger _logger = NLog.LogManager.GetCurrentClassLogger();
 
+        public static void EnsureDirectoryExists(string path)
+        {
+            Directory.CreateDirectory(path);
+        }
+
         public static async Task<bool> SendFileToLorrariaApi(string serviceUrl, string filePath, string salesforceOrgId)
         {
             using (var streamReader = File.OpenRead(filePath))

@@ -10,6 +10,7 @@ using System.Net.Http.Formatting;
 using System.Threading;
 using System.Threading.Tasks;
 using NLog;
+using Lorraria.CloudManagement;
 using Lorraria.Common;
 using Lorraria.Common.Models.RemoteAgent;
 

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.ServiceProcess;
 using System.Threading;
 using System.Threading.Tasks;
+using Lorraria.Common;
 
 namespace Lorraria
 {

@@ -5,7 +5,7 @@ namespace Lorraria.Common
 {
     public static class DataSourceFileTypeExtensions
     {
-        public static DataSourceFileType GetFileTypeFromPath(string path)
+        public static DataSourceFileType GetFileTypeFromPath(this string path)
         {
             switch (Path.GetExtension(path).ToLowerInvariant())
             {

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Threading.Tasks;
+using Lorraria.Common.LorrariaDocs;
 
 namespace Lorraria.LorrariaDocs
 {

@@ -3,7 +3,6 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Xml.Linq;
-using Lorraria.Common.Helpers;
 using Newtonsoft.Json;
 
 namespace Lorraria.Common.ETL

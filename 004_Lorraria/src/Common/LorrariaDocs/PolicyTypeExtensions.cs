@@ -1,3 +1,5 @@
+using Lorraria.LorrariaDocs;
+
 namespace Lorraria.Common.LorrariaDocs
 {
     public static class PolicyTypeExtensions

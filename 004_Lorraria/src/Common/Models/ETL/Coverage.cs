@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using Lorraria.Common.Models.ETL.CommercialLines;
 using Lorraria.Common.Models.ETL.PersonalLines;
+using Vehicle = Lorraria.Common.Models.ETL.PersonalLines.Vehicle;
 using Lorraria.Common.Salesforce;
 
 namespace Lorraria.Common.Models.ETL

@@ -1,7 +1,6 @@
 using System;
 using Lorraria.Common.Salesforce;
 using Newtonsoft.Json;
-using Lorraria.Common.PolicyAdministration.Community;
 using Microsoft.WindowsAzure.Storage.Blob;
 using Lorraria.Common.ETL;
 using Lorraria.Common.Core;

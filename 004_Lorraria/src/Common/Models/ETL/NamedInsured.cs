@@ -1,4 +1,3 @@
-using Lorraria.Common.Attributes;
 using Lorraria.Common.Salesforce;
 
 namespace Lorraria.Common.Models.ETL

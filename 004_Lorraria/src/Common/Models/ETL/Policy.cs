@@ -4,7 +4,7 @@ using Newtonsoft.Json;
 using Lorraria.Common.Core;
 using Lorraria.Common.Models.ETL.CommercialLines;
 using Lorraria.Common.Models.ETL.PersonalLines;
-using Lorraria.Pipelines.Common.Util.Immutability;
+using Vehicle = Lorraria.Common.Models.ETL.PersonalLines.Vehicle;
 
 namespace Lorraria.Common.Models.ETL
 {

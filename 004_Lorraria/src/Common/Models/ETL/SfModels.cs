@@ -3,7 +3,6 @@ using System;
 using Lorraria.Common.Salesforce;
 using Newtonsoft.Json;
 using System.Threading.Tasks;
-using Lorraria.Common.Implementations;
 using System.ComponentModel.DataAnnotations;
 using Lorraria.Common.Core;
 

@@ -1,6 +1,5 @@
 using System;
 using Newtonsoft.Json;
-using Lorraria.Common.Utilities;
 
 namespace Lorraria.Common.Models.ETL
 {

@@ -7,7 +7,7 @@ namespace Lorraria.Common.Models.ETL.CommercialLines
     using System.ComponentModel.DataAnnotations;
 
     [LorrariaSFObject("PELMEREN__Additional_Interest_Schedule_Junction__c")]
-    public class AdditionalInterestToScheduleItem : Models.BaseSalesforceModel, IAdditionalInterestToScheduleItem
+    public class AdditionalInterestToScheduleItem : BaseSalesforceModel, IAdditionalInterestToScheduleItem
         , IIdentifiable<IAdditionalInterestToScheduleItem>
     {
         public AdditionalInterestToScheduleItem()

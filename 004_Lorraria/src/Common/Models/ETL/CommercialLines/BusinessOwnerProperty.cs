@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Lorraria.Common.Models.ETL.CommercialLines
 {
-    [Salesforce.LorrariaSFObject("VRNA__BOP_Property__c")]
+    [Common.Salesforce.LorrariaSFObject("VRNA__BOP_Property__c")]
     public class BusinessOwnerProperty : BaseSalesforceModel, IIdentifiable<BusinessOwnerProperty>
     {
         public BusinessOwnerProperty()

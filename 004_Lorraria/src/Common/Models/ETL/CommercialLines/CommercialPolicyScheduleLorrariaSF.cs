@@ -1,12 +1,7 @@
-using Microsoft.Extensions.Primitives;
 using Newtonsoft.Json;
 using System;
 using System.ComponentModel.Design;
 using Lorraria.Common.Salesforce;
-using static Azure.Core.HttpHeader;
-using static Lorraria.Common.Models.ETL.PersonalLines.ConstantObjects;
-using static Lorraria.Common.Models.ETL.PersonalLines.ContactSalesforce;
-using static Lorraria.Common.Salesforce.SalesforceBulkClient;
 
 namespace Lorraria.Common.Models.ETL.CommercialLines
 {

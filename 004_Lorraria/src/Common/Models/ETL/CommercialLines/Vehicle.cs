@@ -7,7 +7,6 @@
  * vehicle numbers only. ToString gives a one-line summary.
  */
 using Newtonsoft.Json;
-using Lorraria.Common.Extensions.Json;
 
 namespace Lorraria.Common.Models.ETL.CommercialLines
 {

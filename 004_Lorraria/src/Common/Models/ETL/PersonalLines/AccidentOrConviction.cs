@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using Lorraria.Common.Salesforce;
-using Lorraria.Common.Utilities;
 
 namespace Lorraria.Common.Models.ETL.PersonalLines
 {

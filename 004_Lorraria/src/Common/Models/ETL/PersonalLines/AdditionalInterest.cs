@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
-using Lorraria.Common.Contexts.ETL.VendorModelContexts;
 
 namespace Lorraria.Common.Models.ETL.PersonalLines
 {

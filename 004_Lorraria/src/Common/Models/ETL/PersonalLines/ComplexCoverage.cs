@@ -3,7 +3,7 @@ using Lorraria.Common.Salesforce;
 namespace Lorraria.Common.Models.ETL.PersonalLines
 {
     [LorrariaSFObject("PELMEREN__PL_Coverage_Options__c")]
-    public partial class ComplexCoverage : BaseSalesforceModel, IIdentifiable<PersonalPolicySchedule>
+    public partial class ComplexCoverage : BaseSalesforceModel
     {
         public ComplexCoverage() : base()
         {

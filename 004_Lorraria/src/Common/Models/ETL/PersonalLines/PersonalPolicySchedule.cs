@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Pipelines.Common;
 using Newtonsoft.Json;
 using NLog;
 using Lorraria.Common.Salesforce;

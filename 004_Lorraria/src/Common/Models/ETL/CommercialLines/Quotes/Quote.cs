@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Lorraria.Common.Salesforce;
-using Lorraria.Pipelines.Common.Caching;
 
 namespace Lorraria.Common.Models.ETL.CommercialLines.Quotes
 {

@@ -7,7 +7,6 @@
  */
 using Newtonsoft.Json;
 using System;
-using Lorraria.Common.Models.ETL.Common;
 using Lorraria.Common.Salesforce;
 
 namespace Lorraria.Common.Models.ETL.CommercialLines.Quotes

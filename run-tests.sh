@@ -1,0 +1,18 @@
+#!/usr/bin/env bash
+# Builds every project and runs all tests; the last line is "N passed, N failed".
+set -u
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+run=$PWD/.run/tests
+mkdir -p "$run/registry/LocalMachine/software/lorraria"
+export MONO_REGISTRY_PATH=$run/registry
+
+dotnet build Lorraria.slnx -nologo -v q || { echo "0 passed, 1 failed"; exit 1; }
+dotnet test Lorraria.slnx --no-build -nologo 2>&1 | tee "$run/test.log"
+status=${PIPESTATUS[0]}
+
+passed=$(grep -oE 'Passed: +[0-9]+' "$run/test.log" | awk '{s+=$2} END {print s+0}')
+failed=$(grep -oE 'Failed: +[0-9]+' "$run/test.log" | awk '{s+=$2} END {print s+0}')
+[ "$status" -ne 0 ] && [ "$failed" -eq 0 ] && failed=1
+echo "$passed passed, $failed failed"
+[ "$status" -eq 0 ] && [ "$failed" -eq 0 ]
