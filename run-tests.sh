@@ -5,7 +5,12 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 run=$PWD/.run/tests
 mkdir -p "$run/registry/LocalMachine/software/lorraria"
-export MONO_REGISTRY_PATH=$run/registry
+export MONO_REGISTRY_PATH=$run/registry XDG_CONFIG_HOME=$run/config CLOUDAPI_DATA=$run/cloudapi
+pids=()
+trap 'kill "${pids[@]}" 2>/dev/null' EXIT
+
+bash stubs/CloudApi/start.sh "$run" || { echo "0 passed, 1 failed"; exit 1; }
+pids+=($(cat "$run/cloudapi.pid"))
 
 dotnet build Lorraria.slnx -nologo -v q || { echo "0 passed, 1 failed"; exit 1; }
 dotnet test Lorraria.slnx --no-build -nologo 2>&1 | tee "$run/test.log"
