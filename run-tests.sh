@@ -13,7 +13,7 @@ bash stubs/CloudApi/start.sh "$run" || { echo "0 passed, 1 failed"; exit 1; }
 pids+=($(cat "$run/cloudapi.pid"))
 
 dotnet build Lorraria.slnx -nologo -v q || { echo "0 passed, 1 failed"; exit 1; }
-dotnet test Lorraria.slnx --no-build -nologo 2>&1 | tee "$run/test.log"
+timeout 2400 dotnet test Lorraria.slnx --no-build -nologo 2>&1 | tee "$run/test.log"
 status=${PIPESTATUS[0]}
 
 passed=$(grep -oE 'Passed: +[0-9]+' "$run/test.log" | awk '{s+=$2} END {print s+0}')

@@ -23,6 +23,7 @@ namespace Lorraria.Tests
         private readonly string _watch = Path.Combine(Path.GetTempPath(), "watch-" + Guid.NewGuid().ToString("N"));
         private readonly string _org = "00D" + Guid.NewGuid().ToString("N").Substring(0, 12);
         private readonly CancellationTokenSource _stop = new CancellationTokenSource();
+        private readonly AgentConfiguration _initial = Configuration.Copy();
 
         public UploaderJobTests()
         {
@@ -35,7 +36,7 @@ namespace Lorraria.Tests
         public void Dispose()
         {
             _stop.Cancel();
-            Configuration.Update(new AgentConfiguration { IsDisabled = true, Iteration = TimeSpan.FromMinutes(3), Shutdown = TimeSpan.FromMinutes(1) });
+            Configuration.Update(_initial);
             Configuration.IsRunningAsConsole = false;
             File.Delete(_agentFile);
             Directory.Delete(_watch, true);

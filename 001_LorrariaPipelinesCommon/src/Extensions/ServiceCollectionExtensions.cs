@@ -20,6 +20,7 @@ namespace Lorraria.Pipelines.Common.Extensions
             configuration.GetSection("ConnectionStrings").Bind(connectionStrings);
 
             // Configure Services
+            services.Configure<ConnectionStrings>(configuration.GetSection("ConnectionStrings"));
             services
                 .AddScoped<IEmailNotificationService, EmailNotificationService>()
                 .AddScoped<IWorkQueueLaneRepository, WorkQueueLaneRepository>()

@@ -450,7 +450,7 @@ namespace Lorraria.Pipelines.Common.Services
                     DateType.IvansSentTimeStamp => " c.ivansSentDate ",
                     DateType.NotifiedTimeStamp => " c.notifiedTimestamp ",
                     DateType.DownloadedTimeStamp => " c.downloadedTimestamp ",
-                    _ => " c.notifiedTimestamp '"
+                    _ => " c.notifiedTimestamp "
                 };
 
                 var uctStartDate = auditDocumentSearchRequest.StartDate.UtcDateTime.ToString("yyyy-MM-ddTHH:mm:ss.fffffffK");

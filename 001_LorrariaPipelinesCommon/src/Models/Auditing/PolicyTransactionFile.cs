@@ -1,0 +1,6 @@
+namespace Lorraria.Pipelines.Common.Models.Auditing
+{
+    public class PolicyTransactionFile : TransactionFile<PolicyTransactionSummary>
+    {
+    }
+}
