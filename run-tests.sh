@@ -12,6 +12,18 @@ trap 'kill "${pids[@]}" 2>/dev/null' EXIT
 bash stubs/CloudApi/start.sh "$run" || { echo "0 passed, 1 failed"; exit 1; }
 pids+=($(cat "$run/cloudapi.pid"))
 
+# wait_port PORT: waits until something listens on 127.0.0.1:PORT
+wait_port() {
+  for _ in $(seq 1 100); do (exec 3<>/dev/tcp/127.0.0.1/$1) 2>/dev/null && return 0; sleep 0.2; done
+  echo "nothing listens on port $1" >&2; return 1
+}
+
+export SENDGRID_API_URL=http://127.0.0.1:3025 SENDGRID_DATA=$run/sendgrid
+dotnet build stubs/SendGridApi -nologo -v q >/dev/null
+dotnet stubs/SendGridApi/bin/Debug/net10.0/SendGridApi.dll --data "$SENDGRID_DATA" --port 3025 > "$run/sendgrid.log" 2>&1 &
+pids+=($!)
+wait_port 3025 || { echo "0 passed, 1 failed"; exit 1; }
+
 dotnet build Lorraria.slnx -nologo -v q || { echo "0 passed, 1 failed"; exit 1; }
 timeout 2400 dotnet test Lorraria.slnx --no-build -nologo 2>&1 | tee "$run/test.log"
 status=${PIPESTATUS[0]}

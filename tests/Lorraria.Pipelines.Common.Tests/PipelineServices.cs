@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
@@ -10,11 +11,12 @@ namespace Lorraria.Pipelines.Common.Tests
     /// </summary>
     internal static class PipelineServices
     {
-        public static ServiceProvider Build(IDictionary<string, string?> settings)
+        public static ServiceProvider Build(IDictionary<string, string?> settings, Action<IServiceCollection>? configureHost = null)
         {
             var configuration = new ConfigurationBuilder().AddInMemoryCollection(settings).Build();
             var services = new ServiceCollection().AddLogging();
             services.AddPipelineCommonServices(configuration);
+            configureHost?.Invoke(services);
             return services.BuildServiceProvider();
         }
     }
