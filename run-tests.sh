@@ -18,6 +18,13 @@ wait_port() {
   echo "nothing listens on port $1" >&2; return 1
 }
 
+[ -d node_modules ] || npm ci --no-audit --no-fund >/dev/null || { echo "0 passed, 1 failed"; exit 1; }
+export COSMOS_CONNECTION="AccountEndpoint=https://127.0.0.1:3011/;AccountKey=dGVzdC1rZXk=;DisableServerCertificateValidation=True"
+export AZURE_COSMOS_USE_QUERY_PLAN_INTEROP_LINUX=true
+node node_modules/.bin/cosmosdb-server --host 127.0.0.1 --port 3011 > "$run/cosmos.log" 2>&1 &
+pids+=($!)
+wait_port 3011 || { echo "0 passed, 1 failed"; exit 1; }
+
 export SENDGRID_API_URL=http://127.0.0.1:3025 SENDGRID_DATA=$run/sendgrid
 dotnet build stubs/SendGridApi -nologo -v q >/dev/null
 dotnet stubs/SendGridApi/bin/Debug/net10.0/SendGridApi.dll --data "$SENDGRID_DATA" --port 3025 > "$run/sendgrid.log" 2>&1 &
