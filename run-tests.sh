@@ -25,6 +25,10 @@ node node_modules/.bin/cosmosdb-server --host 127.0.0.1 --port 3011 > "$run/cosm
 pids+=($!)
 wait_port 3011 || { echo "0 passed, 1 failed"; exit 1; }
 
+node node_modules/.bin/azurite --silent --disableTelemetry --skipApiVersionCheck --loose --blobHost 127.0.0.1 --queueHost 127.0.0.1 --tableHost 127.0.0.1 --location "$run/azurite" > "$run/azurite.log" 2>&1 &
+pids+=($!)
+wait_port 10000 && wait_port 10002 || { echo "0 passed, 1 failed"; exit 1; }
+
 export SENDGRID_API_URL=http://127.0.0.1:3025 SENDGRID_DATA=$run/sendgrid
 dotnet build stubs/SendGridApi -nologo -v q >/dev/null
 dotnet stubs/SendGridApi/bin/Debug/net10.0/SendGridApi.dll --data "$SENDGRID_DATA" --port 3025 > "$run/sendgrid.log" 2>&1 &

@@ -44,8 +44,8 @@ namespace Lorraria
                             _logger.Trace($"Task for service {serv.GetType()} getting called...");
                             var task = System.Threading.Tasks.Task.Factory.StartNew(() =>
                             {
-                                serv.Begin(_serviceToken);
-                            }, _serviceToken);
+                                return serv.Begin(_serviceToken);
+                            }, _serviceToken).Unwrap();
                             _serviceTasks.Add(task);
                             _logger.Trace($"Task for service {serv.GetType()} started.");
                         }

@@ -155,6 +155,37 @@ namespace Lorraria.Azure
     }
 
     /// <summary>
+    /// Gets a reference to the blob at the given path (key) in the archive container.
+    /// </summary>
+    public static CloudBlockBlob GetBlockBlobReference(string path)
+    {
+      CloudStorageAccount storageAccount = CloudStorageAccount.Parse(AzureStorageConnectionString);
+      CloudBlobClient blobClient = storageAccount.CreateCloudBlobClient();
+      return blobClient.GetContainerReference(AzureStorageContainerName).GetBlockBlobReference(path);
+    }
+
+    /// <summary>
+    /// Retrieves the given blob; the download also fills the blob's properties and metadata.
+    /// A blob that is not found gives null unless throwOnNotFound is set.
+    /// </summary>
+    public static async Task<byte[]> ReadBytesFromBlobAsync(CloudBlockBlob blob, bool throwOnNotFound)
+    {
+      try
+      {
+        using (MemoryStream stream = new MemoryStream())
+        {
+          await blob.DownloadToStreamAsync(stream);
+          return stream.ToArray();
+        }
+      }
+      catch (StorageException sx) when (!throwOnNotFound && sx.RequestInformation?.HttpStatusCode == 404)
+      {
+        _logger.Trace("Blob not found, but possibility was expected: " + blob.Name);
+        return null;
+      }
+    }
+
+    /// <summary>
     /// Retrieves the specified file from blob.
     /// </summary>
     /// <param name="path"></param>

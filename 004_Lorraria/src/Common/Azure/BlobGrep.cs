@@ -2,6 +2,7 @@ using Microsoft.WindowsAzure.Storage;
 using Microsoft.WindowsAzure.Storage.Blob;
 using Newtonsoft.Json;
 using NLog;
+using Lorraria.Azure;
 using Lorraria.Common;
 using System;
 using System.Collections.Concurrent;

@@ -87,9 +87,9 @@ namespace Lorraria.Common.ETL
         {
             try
             {
-                var blob = Azure.Helpers.GetBlockBlobReference(this.BlobPath);
+                var blob = Lorraria.Azure.Helpers.GetBlockBlobReference(this.BlobPath);
 
-                this.Contents = await Azure.Helpers.ReadBytesFromBlobAsync(blob, true);
+                this.Contents = await Lorraria.Azure.Helpers.ReadBytesFromBlobAsync(blob, true);
 
                 string sendAccount;
                 SendAccount = blob.Metadata.TryGetValue(SendAccountMetadataTag, out sendAccount)
