@@ -49,12 +49,10 @@ namespace Lorraria.Tests
         {
             using (var stream = new MemoryStream())
             {
-#pragma warning disable SYSLIB0011
                 var formatter = new BinaryFormatter();
                 formatter.Serialize(stream, exception);
                 stream.Position = 0;
                 return (T)formatter.Deserialize(stream);
-#pragma warning restore SYSLIB0011
             }
         }
 
