@@ -5,7 +5,7 @@
 //   activations/<id>.json  the last activation request of an agent (approve it by writing agents/<id>.json)
 //   uploads/<org>/<file>   files posted to the data-submission API
 //   al3json/<org>/<file>   AL3 texts posted to the AL3 JSON endpoint
-// Usage: CloudApi --data <folder> --cert <cert.pem> --key <key.pem> [--ports 44320,64769]
+// Usage: CloudApi --data <folder> --cert <cert.pem> --key <key.pem> (HTTPS on ports 44320 and 64769)
 using System.Security.Cryptography.X509Certificates;
 using System.Text.Json;
 
@@ -13,13 +13,12 @@ var arguments = args.Select((a, i) => (a, i)).Where(p => p.a.StartsWith("--"))
     .ToDictionary(p => p.a.Substring(2), p => args[p.i + 1]);
 string data = Path.GetFullPath(arguments["data"]);
 var certificate = X509Certificate2.CreateFromPemFile(arguments["cert"], arguments["key"]);
-var ports = (arguments.GetValueOrDefault("ports") ?? "44320,64769").Split(',').Select(int.Parse);
 
 var builder = WebApplication.CreateBuilder();
 builder.Logging.SetMinimumLevel(LogLevel.Warning);
 builder.WebHost.ConfigureKestrel(kestrel =>
 {
-    foreach (int port in ports)
+    foreach (int port in new[] { 44320, 64769 })
         kestrel.Listen(System.Net.IPAddress.Loopback, port, listen => listen.UseHttps(certificate));
 });
 var app = builder.Build();

@@ -20,9 +20,6 @@ namespace Microsoft.ServiceBus.Messaging
 {
     public class MessagingException : Exception
     {
-        public MessagingException(string message, Exception innerException = null) : base(message, innerException)
-        {
-        }
     }
 
     public class MessagingFactory

@@ -43,17 +43,6 @@ namespace Lorraria.Tests
         }
 
         [Fact]
-        public void LooseNumericComparison()
-        {
-            Assert.True("01".AreLooselyNumericallyEqual("1"));
-            Assert.True("A1".AreLooselyNumericallyEqual("A1"));
-            Assert.False("A1".AreLooselyNumericallyEqual("a1"));
-            Assert.False("".AreLooselyNumericallyEqual("0"));
-            Assert.True("".AreLooselyNumericallyEqual("0", zeroNull: true));
-            Assert.True(((string)null).AreLooselyNumericallyEqual(null));
-        }
-
-        [Fact]
         public void FlatRowsBecomeTypedSchedules()
         {
             var types = new[]

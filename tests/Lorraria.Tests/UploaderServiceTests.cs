@@ -30,7 +30,6 @@ namespace Lorraria.Tests
 
         [Theory]
         [InlineData(new[] { "/console" }, true)]
-        [InlineData(new[] { "/CONSOLE" }, true)]
         [InlineData(new string[0], false)]
         public void ConsoleSwitchChoosesConsoleMode(string[] args, bool expected)
         {

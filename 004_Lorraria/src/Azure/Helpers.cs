@@ -157,6 +157,8 @@ namespace Lorraria.Azure
     /// <summary>
     /// Gets a reference to the blob at the given path (key) in the archive container.
     /// </summary>
+    /// <param name="path"></param>
+    /// <returns></returns>
     public static CloudBlockBlob GetBlockBlobReference(string path)
     {
       CloudStorageAccount storageAccount = CloudStorageAccount.Parse(AzureStorageConnectionString);
@@ -168,6 +170,9 @@ namespace Lorraria.Azure
     /// Retrieves the given blob; the download also fills the blob's properties and metadata.
     /// A blob that is not found gives null unless throwOnNotFound is set.
     /// </summary>
+    /// <param name="blob"></param>
+    /// <param name="throwOnNotFound"></param>
+    /// <returns></returns>
     public static async Task<byte[]> ReadBytesFromBlobAsync(CloudBlockBlob blob, bool throwOnNotFound)
     {
       try

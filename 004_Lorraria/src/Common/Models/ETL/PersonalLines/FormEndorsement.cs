@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using Newtonsoft.Json;
 
 namespace Lorraria.Common.Models.ETL.PersonalLines
@@ -56,20 +55,5 @@ namespace Lorraria.Common.Models.ETL.PersonalLines
         public string FormEditionDate { get; set; }
         [JsonProperty("PELMEREN__FormEndorsement_CopyrightOwnerCode__c")]
         public string CopyrightOwnerCode { get; set; }
-    }
-
-    public static class FormEndorsementExtensions
-    {
-        /// <summary>
-        /// Keys each form by FormNumber and FormEditionDate joined with a colon. FormName is not in
-        /// the key, so two records with the same number and edition but different names collapse
-        /// here, even though IdentifiesAs keeps them apart. A null part joins as empty text, so a
-        /// null number with edition E gives the key ":E".
-        /// </summary>
-        public static IEnumerable<FormEndorsement> Distinct(
-            this IEnumerable<FormEndorsement> items)
-        {
-            return items.DistinctBy(f => f.FormNumber + ":" + f.FormEditionDate);
-        }
     }
 }
