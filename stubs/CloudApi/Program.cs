@@ -37,7 +37,8 @@ app.MapPost("/api/agent/{id}", async (string id, HttpRequest request) =>
     string file = Store("activations", id + ".json");
     Directory.CreateDirectory(Path.GetDirectoryName(file)!);
     using var reader = new StreamReader(request.Body);
-    await File.WriteAllTextAsync(file, await reader.ReadToEndAsync());
+    await File.WriteAllTextAsync(file + ".tmp", await reader.ReadToEndAsync());
+    File.Move(file + ".tmp", file, true); // whole at once: a reader never sees it half written
     return Results.Accepted();
 });
 
