@@ -14,10 +14,8 @@ namespace Lorraria
     /// </summary>
     public static class SystemConfiguration
     {
-        public const string SettingsFileName = "SystemConfiguration.json";
-
         private static readonly Lazy<dynamic> _current = new Lazy<dynamic>(() =>
-            new SettingsNode(JToken.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, SettingsFileName)))));
+            new SettingsNode(JToken.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SystemConfiguration.json")))));
 
         /// <summary>
         /// The settings file, read on first use. Members give plain values (string, int, bool),
