@@ -72,7 +72,7 @@ namespace Lorraria.Pipelines.Common.Tests
                 Assert.Equal(envelope.PolicyDownloadFileId, copy.PolicyDownloadFileId);
             }
 
-            Assert.Equal($"00D000000000001-{"policy.al3".GetHashCode()}", envelope.MessageId);
+            Assert.Equal("00D000000000001-358825073", envelope.MessageId);
             envelope.CustomerID = null;
             Assert.True(Guid.TryParse(envelope.MessageId, out _));
         }

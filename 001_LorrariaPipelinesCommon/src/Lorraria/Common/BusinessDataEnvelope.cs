@@ -2,6 +2,7 @@ using Newtonsoft.Json;
 using System;
 using System.IO;
 using System.Runtime.Serialization;
+using System.Security.Cryptography;
 using System.Text;
 using System.Xml;
 
@@ -28,9 +29,18 @@ namespace Lorraria.Common
                 string messageId = Guid.NewGuid().ToString();
                 if (!string.IsNullOrWhiteSpace(CustomerID) && !string.IsNullOrWhiteSpace(OriginFile))
                 {
-                    messageId = $"{CustomerID}-{OriginFile.GetHashCode()}";
+                    messageId = $"{CustomerID}-{StableHash(OriginFile)}";
                 }
                 return messageId;
+            }
+        }
+
+        private static int StableHash(string value)
+        {
+            using (SHA256 sha = SHA256.Create())
+            {
+                byte[] hash = sha.ComputeHash(Encoding.UTF8.GetBytes(value));
+                return BitConverter.ToInt32(hash, 0);
             }
         }
 
