@@ -28,50 +28,52 @@ namespace Lorraria.CloudManagement.AL3
 
             try
             {
-                StreamReader source = new StreamReader(al3File);
-                StreamWriter target = new StreamWriter(destinationFile);
-
-                string content = source.ReadToEnd();
-
-                int indexStart = 0;
-                int index = content.IndexOf(IndicatorCharacter, indexStart);
-                string groupLength;
-                int count;
-                string charToRepeat;
-
-                string groupLength2 = string.Empty;
-                int writtenContentLength = 0;
-
-                string contentToWrite = string.Empty;
-
-                while (index >= 0)
+                using (StreamReader source = new StreamReader(al3File))
+                using (StreamWriter target = new StreamWriter(destinationFile))
                 {
-                    groupLength = content.Substring(index + 1, 2);
-                    count = Convert.ToInt32(groupLength, 16);
-                    charToRepeat = content.Substring(index + 3, 1);
 
-                    contentToWrite = content.Substring(indexStart, index - indexStart);
-                    target.Write(contentToWrite);
-                    writtenContentLength += contentToWrite.Length;
+                    string content = source.ReadToEnd();
 
-                    for (int i = 0; i < count; i++)
+                    int indexStart = 0;
+                    int index = content.IndexOf(IndicatorCharacter, indexStart);
+                    string groupLength;
+                    int count;
+                    string charToRepeat;
+
+                    string groupLength2 = string.Empty;
+                    int writtenContentLength = 0;
+
+                    string contentToWrite = string.Empty;
+
+                    while (index >= 0)
                     {
-                        target.Write(charToRepeat);
-                        writtenContentLength++;
+                        groupLength = content.Substring(index + 1, 2);
+                        count = Convert.ToInt32(groupLength, 16);
+                        charToRepeat = content.Substring(index + 3, 1);
+
+                        contentToWrite = content.Substring(indexStart, index - indexStart);
+                        target.Write(contentToWrite);
+                        writtenContentLength += contentToWrite.Length;
+
+                        for (int i = 0; i < count; i++)
+                        {
+                            target.Write(charToRepeat);
+                            writtenContentLength++;
+                        }
+
+                        if (index + 4 > content.Length)
+                            indexStart = index + 3;
+                        else
+                            indexStart = index + 4;
+
+                        index = content.IndexOf(IndicatorCharacter, indexStart);
                     }
 
-                    if (index + 4 > content.Length)
-                        indexStart = index + 3;
-                    else
-                        indexStart = index + 4;
+                    target.Write(content.Substring(indexStart));
 
-                    index = content.IndexOf(IndicatorCharacter, indexStart);
+                    source.Close();
+                    target.Close();
                 }
-
-                target.Write(content.Substring(indexStart));
-
-                source.Close();
-                target.Close();
             }
             catch (Exception exp)
             {
