@@ -55,7 +55,7 @@ namespace Lorraria.CloudManagement
                 var contype = "application/json";
                 _logger.Trace($"Sending request...");
                 var response = requestSaveService(bytstr, serviceUrl, tymethod, contype, filename);
-                return true;
+                return !string.IsNullOrWhiteSpace(response) && !(response.Contains("Error") || response.Contains("Something went") || response.Contains("Could not process"));
             }
             catch (Exception exp)
             {
@@ -130,9 +130,12 @@ namespace Lorraria.CloudManagement
             {
                 if (webex.Status == WebExceptionStatus.ProtocolError)
                 {
-                    var resp = webex.Response;
-                    string message = new StreamReader(resp.GetResponseStream()).ReadToEnd().Trim();
-                    _logger.Error(webex, $"WebException caught while sending the file upload request. Additional message: {message}");
+                    using (var resp = webex.Response)
+                    using (var errRdr = new StreamReader(resp.GetResponseStream()))
+                    {
+                        string message = errRdr.ReadToEnd().Trim();
+                        _logger.Error(webex, $"WebException caught while sending the file upload request. Additional message: {message}");
+                    }
                 }
                 else
                 {
