@@ -121,7 +121,7 @@ namespace Lorraria.CloudUploader
                     using (var software = Registry.LocalMachine.OpenSubKey("Software"))
                     using (var paraAgent = software.OpenSubKey("Lorraria"))
                     {
-                        string value = (string)paraAgent.GetValue("RemoteAgentID");
+                        string value = (string)paraAgent?.GetValue("RemoteAgentID");
 
                         if (!string.IsNullOrWhiteSpace(value))
                         {
@@ -152,8 +152,8 @@ namespace Lorraria.CloudUploader
             {
                 try
                 {
-                    using (var software = Registry.LocalMachine.OpenSubKey("Software"))
-                    using (var paraAgent = software.OpenSubKey("Lorraria", true))
+                    using (var software = Registry.LocalMachine.OpenSubKey("Software", true))
+                    using (var paraAgent = software.CreateSubKey("Lorraria"))
                     {
                         paraAgent.SetValue("RemoteAgentID", value.ToString(), RegistryValueKind.String);
                     }
