@@ -102,6 +102,7 @@ namespace Lorraria.Azure
       catch (Exception ex)
       {
         _logger.Error(ex, "Exception caught.");
+        throw;
       }
     }
 
@@ -145,6 +146,8 @@ namespace Lorraria.Azure
         else  // Exception was not expected
         {
           _logger.Error(sx, "Exception caught.");
+          if (throwOnNotFound && sx.RequestInformation?.HttpStatusCode == 404)
+            throw;
         }
       }
       catch (Exception ex)
