@@ -42,7 +42,7 @@ namespace Lorraria.Common.Azure
 
         public async Task<IEnumerable<(string match, string path)>> GrepAsync(IEnumerable<string> texts)
         {
-            ManualResetEvent FinishedEnumeratingFiles = new ManualResetEvent(false);
+            using ManualResetEvent FinishedEnumeratingFiles = new ManualResetEvent(false);
             ConcurrentQueue<string> Work = new ConcurrentQueue<string>();
             ConcurrentBag<(string match, string path)> results = new ConcurrentBag<(string match, string path)>();
             List<Task> tasks = new List<Task>();
@@ -81,6 +81,10 @@ namespace Lorraria.Common.Azure
             IEnumerable<string> files = await EnumerateAsync(Work);
             FinishedEnumeratingFiles.Set();
             await Task.WhenAll(tasks.ToArray());
+            if (files == null)
+            {
+                throw new InvalidOperationException("Listing blobs did not complete.");
+            }
             return results;
         }
 
@@ -107,7 +111,7 @@ namespace Lorraria.Common.Azure
             }
             catch (Exception ex)
             {
-                _logger.Info(ex);
+                _logger.Error(ex, "Exception caught.");
             }
             return null;
         }
@@ -161,7 +165,7 @@ namespace Lorraria.Common.Azure
                 return new string[0];
             }
             Stopwatch timer = Stopwatch.StartNew();
-            var matches = texts.Where(t => full.Contains(t));
+            var matches = texts.Where(t => full.Contains(t)).ToList();
             TimeSpan elapsed = timer.Elapsed;
             lock (_timespanLock)
             {
