@@ -71,38 +71,44 @@ namespace Lorraria.Common.Azure
                 bool safeToUpdate = (Interlocked.Exchange(ref _isPlatinumTierOrganizationsUpdating, 1) == 0);
                 if (safeToUpdate)
                 {
-                    _logger.Info("Refreshing list of platinum organizations.");
-
-                    var orgs = new List<string>();
-
-                    var platinumEntities = _tableClient.QueryAsync<TableEntity>(x => x.PartitionKey == "Platinum");
-                    await foreach (var entity in platinumEntities)
+                    try
                     {
-                        orgs.Add(entity.RowKey);
-                    }
+                        _logger.Info("Refreshing list of platinum organizations.");
 
-                    var existing = _platinumTierOrganizations.Keys.ToList();
-                    foreach (var o in existing)
-                    {
-                        if (!orgs.Contains(o))
+                        var orgs = new List<string>();
+
+                        var platinumEntities = _tableClient.QueryAsync<TableEntity>(x => x.PartitionKey == "Platinum");
+                        await foreach (var entity in platinumEntities)
                         {
-                            if (_platinumTierOrganizations.TryRemove(o, out var orgId))
+                            orgs.Add(entity.RowKey);
+                        }
+
+                        var existing = _platinumTierOrganizations.Keys.ToList();
+                        foreach (var o in existing)
+                        {
+                            if (!orgs.Contains(o))
                             {
-                                _logger.Info("Removed Organization {OrganizationID} from the list of platinum organizations because it was no longer found in the Azure table.", o);
+                                if (_platinumTierOrganizations.TryRemove(o, out var orgId))
+                                {
+                                    _logger.Info("Removed Organization {OrganizationID} from the list of platinum organizations because it was no longer found in the Azure table.", o);
+                                }
                             }
                         }
-                    }
 
-                    foreach (var o in orgs)
-                    {
-                        if (_platinumTierOrganizations.TryAdd(o, o))
+                        foreach (var o in orgs)
                         {
-                            _logger.Info("Added Organization {OrganizationID} to the list of platinum organizations because it was found in the Azure table.", o);
+                            if (_platinumTierOrganizations.TryAdd(o, o))
+                            {
+                                _logger.Info("Added Organization {OrganizationID} to the list of platinum organizations because it was found in the Azure table.", o);
+                            }
                         }
-                    }
 
-                    Interlocked.Exchange(ref _lastPlatinumTierUpdateMilliseconds, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds());
-                    Interlocked.Exchange(ref _isPlatinumTierOrganizationsUpdating, 0);
+                        Interlocked.Exchange(ref _lastPlatinumTierUpdateMilliseconds, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds());
+                    }
+                    finally
+                    {
+                        Interlocked.Exchange(ref _isPlatinumTierOrganizationsUpdating, 0);
+                    }
                 }
             }
 
