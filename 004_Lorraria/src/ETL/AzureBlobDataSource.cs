@@ -105,6 +105,7 @@ namespace Lorraria.ETL
             catch (Exception ex)
             {
                 _logger.Error(ex, "Exception caught reading blob from path: " + BlobPath);
+                throw;
             }
         }
     }

@@ -99,6 +99,7 @@ namespace Lorraria.Common.ETL
             catch (Exception e)
             {
                 _logger.Error(e, "Exception caught reading blob from path: " + this.BlobPath);
+                throw;
             }
         }
         #endregion
