@@ -173,8 +173,16 @@ namespace Lorraria.Common
 
         public static bool TryFirstOrDefault<T>(this IEnumerable<T> enumerable, Func<T, bool> predicate, out T result)
         {
-            result = enumerable.FirstOrDefault(predicate);
-            return result != null;
+            foreach (var item in enumerable)
+            {
+                if (predicate(item))
+                {
+                    result = item;
+                    return true;
+                }
+            }
+            result = default(T);
+            return false;
         }
 
         public static void AddIfNotContained<T>(this ICollection<T> collection, T item)
@@ -286,7 +294,7 @@ namespace Lorraria.Common
             {
                 using (var memory = new MemoryStream())
                 {
-                    originStream.Position = 0;
+                    if (originStream.CanSeek) originStream.Position = 0;
                     await originStream.CopyToAsync(memory);
                     return memory.ToArray();
                 }
@@ -336,7 +344,7 @@ namespace Lorraria.Common
             while (match.Success)
             {
                 matchedStrings.Add(match.Groups[1].Value);
-                strToSearchFrom = strToSearchFrom.Substring(match.Groups[1].Index + match.Groups[1].Length + 1);
+                strToSearchFrom = strToSearchFrom.Substring(Math.Min(match.Groups[1].Index + match.Groups[1].Length + 1, strToSearchFrom.Length));
                 match = Regex.Match(strToSearchFrom, pattern);
             }
 
