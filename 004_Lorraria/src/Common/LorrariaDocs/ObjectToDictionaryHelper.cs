@@ -37,7 +37,7 @@ namespace Lorraria.Common.LorrariaDocs
             foreach (PropertyDescriptor property in TypeDescriptor.GetProperties(source))
             {
                 var value = property.GetValue(source);
-                dictionary.Add(property.Name, value.ToString());
+                dictionary.Add(property.Name, value?.ToString());
             }
             return dictionary;
         }
