@@ -17,7 +17,7 @@ namespace Lorraria.Common
                 .Select(a =>
                     new { a, fieldAttribute = a.property.GetCustomAttribute<JsonPropertyAttribute>(true) })
                 .Where(a => a.a.markerAttribute != null && a.fieldAttribute != null)
-                .Select(a => a.fieldAttribute.PropertyName);
+                .Select(a => a.fieldAttribute.PropertyName ?? a.a.property.Name);
 
             foreach (var field in fields)
             {
