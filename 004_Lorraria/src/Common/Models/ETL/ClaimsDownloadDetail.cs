@@ -7,9 +7,9 @@ namespace Lorraria.Common.Models.ETL
     [LorrariaSFObject("PELMEREN__Claims_Download_Detail__c")]
     public class ClaimsDownloadDetail : BaseSalesforceModel
     {
-        // Field detail for PELMEREN__Name
+        // Field detail for Name
         [LorrariaOptional]
-        [JsonProperty("PELMEREN__Name")]
+        [JsonProperty("Name")]
         public string Name { get; set; }
 
         // Field detail for PELMEREN__Agency_Code__c
