@@ -24,7 +24,7 @@ namespace Lorraria.Common.Models.ETL.CommercialLines
 
         public override string ToString()
         {
-            return $"Commercial Accident/Violation: on {this.DateOfIncident}; ${this.AccidentViolationCode} - {this.Description}";
+            return $"Commercial Accident/Violation: on {this.DateOfIncident}; {this.AccidentViolationCode} - {this.Description}";
         }
 
         #endregion
