@@ -191,7 +191,7 @@ namespace Lorraria.Common.Models.ETL.CommercialLines
 			if (newCIMschedule == null) { return false; }
 
 			return Convert.ToDecimal(ItemNumber) == Convert.ToDecimal(existingCIMscheduleItem.ItemNumber)
-				&& Convert.ToDecimal(newCIMschedule.SequenceNumber) == Convert.ToDecimal(existingCIMscheduleItem.ParentSequenceNumber);
+				&& StringHelpers.AreLooselyNumericallyEqual(newCIMschedule.SequenceNumber, existingCIMscheduleItem.ParentSequenceNumber, true);
 		}
 
 	}
