@@ -88,6 +88,6 @@ namespace Lorraria.Common.Models.ETL.CommercialLines
         [JsonIgnore]
         public ICollection<Coverage> Coverages { get; }
 
-        public bool IdentifiesAs(HiredBorrowedNonOwnedDOC existingItem) => StateScheduleId == existingItem.StateScheduleId || (TypeOfCoverage == existingItem.TypeOfCoverage && ClassCode == existingItem.ClassCode);
+        public bool IdentifiesAs(HiredBorrowedNonOwnedDOC existingItem) => StateScheduleId == existingItem.StateScheduleId && TypeOfCoverage == existingItem.TypeOfCoverage && ClassCode == existingItem.ClassCode;
     }
 }
