@@ -29,8 +29,8 @@ namespace Lorraria.Common.Models.ETL.PersonalLines
             return existingItem != null &&
                 this.AdditionalInterestID == existingItem.AdditionalInterestID &&
                 (
-                    this.AssociatedScheduleItemID == existingItem.AssociatedScheduleItemID ||
-                    this.AssociatedVehicleID == existingItem.AssociatedVehicleID
+                    (this.AssociatedScheduleItemID != null && this.AssociatedScheduleItemID == existingItem.AssociatedScheduleItemID) ||
+                    (this.AssociatedVehicleID != null && this.AssociatedVehicleID == existingItem.AssociatedVehicleID)
                 );
         }
     }
