@@ -31,7 +31,7 @@ namespace Lorraria.Common.Models.Integration.IPFS
         public string ContractIdentifier { get; set; }
 
         [LorrariaReadOnlyField]
-        [JsonProperty(PropertyName = "VRINT__CreatedById")]
+        [JsonProperty(PropertyName = "CreatedById")]
         public string CreatedBy { get; set; }
 
         [JsonProperty(PropertyName = "VRINT__Date_Requested__c")]
@@ -77,14 +77,14 @@ namespace Lorraria.Common.Models.Integration.IPFS
         public bool? IsWizard { get; set; }
 
         [LorrariaReadOnlyField]
-        [JsonProperty(PropertyName = "VRINT__LastModifiedById")]
+        [JsonProperty(PropertyName = "LastModifiedById")]
         public string LastModifiedBy { get; set; }
 
         [JsonProperty(PropertyName = "VRINT__Message__c")]
         public string Message { get; set; }
 
         [LorrariaReadOnlyField]
-        [JsonProperty(PropertyName = "VRINT__OwnerId")]
+        [JsonProperty(PropertyName = "OwnerId")]
         public string Owner { get; set; }
 
         [JsonProperty(PropertyName = "VRINT__PaymentAmount__c")]
