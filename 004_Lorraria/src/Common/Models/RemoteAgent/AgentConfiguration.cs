@@ -37,7 +37,16 @@ namespace Lorraria.Common.Models.RemoteAgent
 
         public override bool Equals(object obj)
         {
-            return obj is AgentConfiguration && this.GetHashCode() == obj.GetHashCode();
+            var other = obj as AgentConfiguration;
+            return other != null
+                && IsDisabled == other.IsDisabled
+                && SalesforceOrgId == other.SalesforceOrgId
+                && (Watch == null ? other.Watch == null : other.Watch != null && Watch.SequenceEqual(other.Watch))
+                && Defer == other.Defer
+                && Iteration == other.Iteration
+                && Shutdown == other.Shutdown
+                && CurrentApiUrl == other.CurrentApiUrl
+                && CurrentDataSubmissionUrl == other.CurrentDataSubmissionUrl;
         }
 
         public override int GetHashCode()
