@@ -134,7 +134,7 @@ namespace Lorraria.Common.Salesforce
             return ErrorCode == other.ErrorCode
                 && Message == other.Message
                 && Fields.SequenceEqual(other.Fields)
-                && FriendlyMessage.Substring(FriendlyMessage.IndexOf(":")) == other.FriendlyMessage.Substring(FriendlyMessage.IndexOf(":"));
+                && FriendlyMessage.Substring(Math.Max(0, FriendlyMessage.IndexOf(":"))) == other.FriendlyMessage.Substring(Math.Max(0, FriendlyMessage.IndexOf(":")));
         }
     }
 }
