@@ -38,7 +38,7 @@ namespace Lorraria.LorrariaDocs
             foreach (PropertyDescriptor property in TypeDescriptor.GetProperties(source))
             {
                 object value = property.GetValue(source);
-                dictionary.Add(property.Name, value.ToString());
+                dictionary.Add(property.Name, value == null ? null : value.ToString());
             }
             return dictionary;
         }
