@@ -2,6 +2,7 @@
 namespace Lorraria.Models.RemoteAgent
 {
 	using System;
+	using System.Linq;
 
 	public class ActivationRequest
     {
@@ -92,7 +93,16 @@ namespace Lorraria.Models.RemoteAgent
 
         public override bool Equals(object obj)
         {
-            return (obj is AgentConfiguration) ? GetHashCode() == obj.GetHashCode() : false;
+            var other = obj as AgentConfiguration;
+            if (other == null) return false;
+            return IsDisabled == other.IsDisabled
+                && SalesforceOrgId == other.SalesforceOrgId
+                && (Watch == null ? other.Watch == null : other.Watch != null && Watch.SequenceEqual(other.Watch))
+                && Defer == other.Defer
+                && Iteration == other.Iteration
+                && Shutdown == other.Shutdown
+                && CurrentApiUrl == other.CurrentApiUrl
+                && CurrentDataSubmissionUrl == other.CurrentDataSubmissionUrl;
         }
 
         public override int GetHashCode()
@@ -100,7 +110,7 @@ namespace Lorraria.Models.RemoteAgent
             var a = 3389;
             a = (a * 7757) + IsDisabled.GetHashCode();
             a = (a * 7757) + (SalesforceOrgId?.GetHashCode() ?? 0);
-            a = (a * 7757) + (Watch != null ? SalesforceOrgId.GetHashCode() : 0);
+            a = (a * 7757) + (Watch != null ? Watch.Aggregate(17, (h, s) => (h * 31) + (s?.GetHashCode() ?? 0)) : 0);
             a = (a * 7757) + Defer.GetHashCode();
             a = (a * 7757) + Iteration.GetHashCode();
             a = (a * 7757) + Shutdown.GetHashCode();
