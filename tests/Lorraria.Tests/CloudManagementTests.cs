@@ -60,6 +60,7 @@ namespace Lorraria.Tests
             Assert.Equal(Expanded, File.ReadAllText(Path.Combine(Environment.GetEnvironmentVariable("CLOUDAPI_DATA"), "al3json", org, "policy")));
 
             Assert.False(await Statics.SendFileToLorrariaApi(url, Write("short.al3", "1MHG\u00C30"), org));
+            Assert.False(await Statics.SendFileToLorrariaApi(url + "/no-such-route", Write("lost.al3", Compressed), org));
         }
     }
 }

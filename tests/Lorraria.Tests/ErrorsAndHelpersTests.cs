@@ -35,6 +35,7 @@ namespace Lorraria.Tests
             string nl = Environment.NewLine;
             Assert.EndsWith($"UTC:\r\nObject Type: VRNA__Umbrella_Policy_Data__c{nl}Error Code: STRING_TOO_LONG{nl}Message: too long{nl}Related Fields: Name{nl}", other.FriendlyMessage);
             Assert.Equal(string.Empty, new SalesforceErrorModel<UmbrellaPolicyData>(null, null, null).FriendlyMessage);
+            Assert.True(new SalesforceErrorModel<UmbrellaPolicyData>(null, null, null).Equals(new SalesforceErrorModel<UmbrellaPolicyData>(null, null, null)));
 
             var collection = new SalesforceErrorCollection<UmbrellaPolicyData>(new[] { locked, other }, "[...]", 400);
             Assert.Equal(locked.FriendlyMessage + "\r\n" + other.FriendlyMessage, collection.FriendlyMessage);
@@ -99,6 +100,8 @@ namespace Lorraria.Tests
             Assert.Equal(new[] { new[] { 1, 2 }, new[] { 3, 4 }, new[] { 5 } }, Enumerable.Range(1, 5).Batch(2).Select(b => b.ToArray()));
             Assert.Equal(new[] { "a", "b c" }, "x 'a' y 'b c' z".FindSubStringsEnclosedWithQuote(true));
             Assert.Equal(new[] { "q" }, "say \"q\" now".FindSubStringsEnclosedWithQuote(false));
+            Assert.Equal(new[] { "a" }, "x 'a".FindSubStringsEnclosedWithQuote(true));
+            Assert.False(new[] { 1, 2 }.TryFirstOrDefault(i => i > 5, out _));
             Assert.Equal(("ab", "ef", "path/", "path/"), ("abcdef".Left(2), "abcdef".Right(2), "path".MakeEndWith("/"), "path/".MakeEndWith("/")));
             Assert.Equal(new bool?[] { true, true, false }, new[] { "Y", "true", "no" }.Select(s => s.ToBool()));
             Assert.Equal("NYFS20IDCard.pdf", Lorraria.Common.Models.Integration.NYIDCARD.NewYorkStateIdTemplates.FS20.GetDescription());
@@ -161,6 +164,7 @@ namespace Lorraria.Tests
             Assert.Equal(new Dictionary<string, object> { ["Name"] = "a", ["Count"] = 2 }, values);
             Assert.Equal(new Dictionary<string, string> { ["Name"] = "a" }, new { Name = "a", Count = 2 }.ToDictionary<string>().ToDictionary(p => p.Key, p => p.Value));
             Assert.Equal("2", new { Count = 2 }.ToStringDictionary()["Count"]);
+            Assert.Null(new { Name = (string)null }.ToStringDictionary()["Name"]);
             var destination = new Dictionary<string, string> { ["a"] = "kept" };
             new Dictionary<string, string> { ["a"] = "new", ["b"] = "added" }.FoldInto(destination);
             Assert.Equal(new Dictionary<string, string> { ["a"] = "kept", ["b"] = "added" }, destination);

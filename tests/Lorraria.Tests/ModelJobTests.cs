@@ -15,6 +15,7 @@ using Newtonsoft.Json.Linq;
 using Xunit;
 using Action = Lorraria.Common.Models.ETL.Action;
 using CommercialVehicle = Lorraria.Common.Models.ETL.CommercialLines.Vehicle;
+using PersonalAdditionalInterestToScheduleItem = Lorraria.Common.Models.ETL.PersonalLines.AdditionalInterestToScheduleItem;
 using PersonalDriver = Lorraria.Common.Models.ETL.PersonalLines.Driver;
 using PersonalLocation = Lorraria.Common.Models.ETL.PersonalLines.Location;
 
@@ -40,6 +41,12 @@ namespace Lorraria.Tests
             var umbrella = new UmbrellaPolicyData { PolicyType = "Umbrella", TransactionType = "Occurrence", Name = "one" };
             Assert.True(umbrella.IdentifiesAs(new UmbrellaPolicyData { PolicyType = "Umbrella", TransactionType = "Occurrence", Name = "two" }));
             Assert.False(umbrella.IdentifiesAs(new UmbrellaPolicyData { PolicyType = "Umbrella", TransactionType = "Claims made" }));
+
+            var hired = new HiredBorrowedNonOwnedDOC { StateScheduleId = "st1", TypeOfCoverage = HiredBorrowedNonOwnedDOC.TypeOfCoverageCodes.HiredBorrowed, ClassCode = "6619" };
+            Assert.False(hired.IdentifiesAs(new HiredBorrowedNonOwnedDOC { StateScheduleId = "st1", TypeOfCoverage = HiredBorrowedNonOwnedDOC.TypeOfCoverageCodes.NonOwned, ClassCode = "6619" }));
+            var junction = new PersonalAdditionalInterestToScheduleItem { AdditionalInterestID = "ai1", AssociatedScheduleItemID = "s1" };
+            Assert.False(junction.IdentifiesAs(new PersonalAdditionalInterestToScheduleItem { AdditionalInterestID = "ai1", AssociatedScheduleItemID = "s2" }));
+            Assert.True(new CommercialInlandMarineScheduleItem { ItemNumber = 1 }.IdentifiesAs(new CommercialInlandMarine { SequenceNumber = "" }, new CommercialInlandMarineScheduleItem { ItemNumber = 1, ParentSequenceNumber = "" }));
         }
 
         [Fact]

@@ -55,6 +55,7 @@ namespace Lorraria.Tests
             Assert.Equal(contents, await Helpers.ReadBytesFromBlobAsync(path));
             Assert.Equal("a text file", Encoding.UTF8.GetString(Helpers.ReadBytesFromBlob(path + ".txt")));
             Assert.Null(Helpers.ReadBytesFromBlob(path + ".missing", false));
+            Assert.Throws<StorageException>(() => Helpers.ReadBytesFromBlob(path + ".missing"));
             Assert.Null(await Helpers.ReadBytesFromBlobAsync(Helpers.GetBlockBlobReference(path + ".missing"), false));
         }
 
@@ -79,6 +80,7 @@ namespace Lorraria.Tests
 
             var again = await AzureBlobDataSource.FromContextAsync(source.ToContext());
             Assert.Equal((_org, path, source.Contents.Length), (again.OrgID, again.BlobPath, again.Contents.Length));
+            await Assert.ThrowsAsync<StorageException>(() => AzureBlobDataSource.CreateAsync(_org, path + ".missing"));
         }
 
         [Fact]

@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using Lorraria.CloudUploader;
 using Lorraria.Common;
 using Lorraria.Common.Models.RemoteAgent;
+using Microsoft.Win32;
 using Newtonsoft.Json;
 using Xunit;
 
@@ -83,6 +84,23 @@ namespace Lorraria.Tests
             Assert.True(WaitFor(() => File.Exists(_activationFile)));
             var request = JsonConvert.DeserializeObject<ActivationRequest>(File.ReadAllText(_activationFile));
             Assert.Equal(Configuration.RemoteAgentID, request.AgentID);
+        }
+
+        [Fact]
+        public void AnAgentIdIsMadeAndKeptWhenTheRegistryKeyIsMissing()
+        {
+            Guid before = Configuration.RemoteAgentID;
+            using (var software = Registry.LocalMachine.OpenSubKey("Software", true))
+            {
+                software.DeleteSubKeyTree("Lorraria");
+            }
+
+            Guid made = Configuration.RemoteAgentID;
+            Guid kept = Configuration.RemoteAgentID;
+            Configuration.RemoteAgentID = before;
+
+            Assert.NotEqual(Guid.Empty, made);
+            Assert.Equal(made, kept);
         }
 
         [Fact]
