@@ -55,7 +55,7 @@ namespace Lorraria.CloudManagement
                 var contype = "application/json";
                 _logger.Trace($"Sending request...");
                 var response = requestSaveService(bytstr, serviceUrl, tymethod, contype, filename);
-                return !string.IsNullOrWhiteSpace(response) && !(response.Contains("Error") || response.Contains("Something went") || response.Contains("Could not process"));
+                return !string.IsNullOrWhiteSpace(response) && !IsErrorResponse(response);
             }
             catch (Exception exp)
             {
@@ -63,6 +63,11 @@ namespace Lorraria.CloudManagement
                 return false;
             }
 
+        }
+
+        private static bool IsErrorResponse(string response)
+        {
+            return response.Contains("Error") || response.Contains("Something went") || response.Contains("Could not process");
         }
 
         private static string requestSaveService(byte[] bytes, string reqURL, string method, string contentType, string filename)
@@ -106,7 +111,7 @@ namespace Lorraria.CloudManagement
                         _logger.Debug("Something went wrong, Please try again.");
                         return _nameattr;
                     }
-                    else if (_nameattr.Contains("Error") || _nameattr.Contains("Something went") || _nameattr.Contains("Could not process"))
+                    else if (IsErrorResponse(_nameattr))
                     {
                         _logger.Trace($"Possible ACORD response: {_nameattr}");
                         _logger.Debug("Unsuccessful download. Please contact Lorraria support.");

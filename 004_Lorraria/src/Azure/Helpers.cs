@@ -136,17 +136,18 @@ namespace Lorraria.Azure
       }
       catch (StorageException sx)
       {
+        bool notFound = sx.RequestInformation?.HttpStatusCode == 404;
         // Not found as expected. This happens more often than one may
         // think so this is just logged as a trace (no stack trace
         // to conserve space on the hard drive)
-        if (!throwOnNotFound && sx.Message.Contains("The remote server returned an error: (404) Not Found."))
+        if (!throwOnNotFound && notFound)
         {
           _logger.Trace("Blob not found, but possibility was expected: " + path);
         }
         else  // Exception was not expected
         {
           _logger.Error(sx, "Exception caught.");
-          if (throwOnNotFound && sx.RequestInformation?.HttpStatusCode == 404)
+          if (notFound)
             throw;
         }
       }
