@@ -77,6 +77,13 @@ namespace Lorraria.Pipelines.Common.Tests
             Assert.Equal((3, 0), (read.TotalSuccesses, read.TotalFailures));
             Assert.True(read.LorrariaFiles[0].Transactions[1].Success);
             Assert.Equal(id, (await Get<IDownloadDetailLookupRepository>().GetDocumentAsync(_org, "detail-" + _org))?.AuditRecordId);
+
+            // a transaction queued after the processor read the document is one it has not seen yet
+            DownloadFile early = await repository.GetDocumentAsync(_org, id, "file-1");
+            await repository.PatchFromTransformationProcessAsync(_org, "file-1", id, 0, "part-1.al3", false, null!, false, new TransactionSummary(), false);
+            early.LorrariaFiles[0].Transactions.Add(new TransactionSummary { Success = true });
+            read = await repository.PatchFromTransactionProcessorAsync(early, 0, 2);
+            Assert.Equal((early.TotalSuccesses + 1, early.TotalUnprocessed - 1, true), (read.TotalSuccesses, read.TotalUnprocessed, read.LorrariaFiles[0].Transactions[2].Success));
         }
 
         [Fact]
@@ -99,6 +106,12 @@ namespace Lorraria.Pipelines.Common.Tests
             Assert.Equal((1, 0), (read.TotalSuccesses, read.TotalFailures));
             var mapping = await Get<IDownloadDetailLookupRepository>().GetDocumentAsync(_org, "policy-detail-" + _org);
             Assert.Equal((id, "policy-file-1", DownloadType.Policy), (mapping?.AuditRecordId, mapping?.DownloadFileId, mapping!.DownloadType));
+
+            PolicyDownloadFile early = await repository.GetDocumentAsync(_org, id, "policy-file-1");
+            await repository.PatchFromAL3TransformationProcessAsync(_org, "policy-file-1", id, 0, "policy.al3", false, null!, false, new PolicyTransactionSummary(), false);
+            early.LorrariaFiles[0].Transactions.Add(new PolicyTransactionSummary { Success = false });
+            read = await repository.PatchFromTransactionProcessorAsync(early, 0, 1);
+            Assert.Equal((early.TotalFailures + 1, early.TotalUnprocessed - 1), (read.TotalFailures, read.TotalUnprocessed));
         }
 
         [Fact]

@@ -102,7 +102,7 @@ namespace Lorraria.Pipelines.Common.Services
                 {
                     document.OriginalEntity = await GetDocumentAsync(document.OrganizationId, document.Id, document.DownloadFileId);
                 }
-                TransactionSummary? oldTransactionInfo = document.OriginalEntity.LorrariaFiles.ElementAt(lorrariaFileIndex).Transactions.ElementAt(transactionIndex);
+                TransactionSummary? oldTransactionInfo = document.OriginalEntity.LorrariaFiles.ElementAtOrDefault(lorrariaFileIndex)?.Transactions.ElementAtOrDefault(transactionIndex);
                 List<PatchOperation> patchOperations = new List<PatchOperation>
                 {
                     PatchOperation.Replace($"/lorrariaFiles/{lorrariaFileIndex}/transactions/{transactionIndex}", newTransactionInfo)

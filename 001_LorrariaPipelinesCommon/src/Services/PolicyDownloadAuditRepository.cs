@@ -137,7 +137,7 @@ namespace Lorraria.Pipelines.Common.Services
                     document.OriginalEntity = readResponse.Resource;
                 }
 
-                var summary = document.OriginalEntity.LorrariaFiles.ElementAt(lorrariaFileIndex)?.Transactions.ElementAt(transactionIndex);
+                var summary = document.OriginalEntity.LorrariaFiles.ElementAtOrDefault(lorrariaFileIndex)?.Transactions.ElementAtOrDefault(transactionIndex);
 
                 //We use a patch item call to target the one property in a more lightweight manner so that it is cheaper and because we are processing 
                 //against one transaction we do not take into consideration other ongoing transaction summaries.
