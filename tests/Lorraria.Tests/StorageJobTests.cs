@@ -105,6 +105,8 @@ namespace Lorraria.Tests
             await table.UpsertEntityAsync(new TableEntity("Platinum", _org));
             await table.UpsertEntityAsync(new TableEntity("Gold", "gold-" + _org));
 
+            // the first calls come together, while the list is still loading
+            Assert.Equal(new[] { true, true, true }, await Task.WhenAll(Enumerable.Range(0, 3).Select(_ => PlatinumCustomersService.Instance.IsPlatinumCustomerAsync(_org))));
             Assert.True(await PlatinumCustomersService.Instance.IsPlatinumCustomerAsync(_org.ToLowerInvariant()));
             Assert.False(await PlatinumCustomersService.Instance.IsPlatinumCustomerAsync("gold-" + _org));
         }

@@ -25,7 +25,7 @@ namespace Lorraria.Common.Azure
         private readonly TableClient _tableClient;
         private readonly ConcurrentDictionary<string, string> _platinumTierOrganizations;
         private long _lastPlatinumTierUpdateMilliseconds;
-        private int _isPlatinumTierOrganizationsUpdating;
+        private readonly SemaphoreSlim _isPlatinumTierOrganizationsUpdating = new SemaphoreSlim(1, 1);
         private readonly int _cacheInMinutes;
 
         // private constructor to prevent instantiation
@@ -33,7 +33,6 @@ namespace Lorraria.Common.Azure
         {
             _platinumTierOrganizations = new ConcurrentDictionary<string, string>();
             _lastPlatinumTierUpdateMilliseconds = DateTimeOffset.MinValue.ToUnixTimeMilliseconds();
-            _isPlatinumTierOrganizationsUpdating = 0;
 
             dynamic config = SystemConfiguration.Current.StorageAccounts.CustomerData.ConnectionString;
             dynamic container = SystemConfiguration.Current.platinumTierCustomers;
@@ -65,10 +64,9 @@ namespace Lorraria.Common.Azure
             if (_lastPlatinumTierUpdate < DateTimeOffset.UtcNow.AddMinutes(-1 * _cacheInMinutes))
             {
                 // This is to handle multiple calls while it's waiting for the update.
-                // If it's currently updating, no need to update again.
-                // 0 = no update in progress, safe to update
-                // 1 = is currently updating, no need for another update
-                bool safeToUpdate = (Interlocked.Exchange(ref _isPlatinumTierOrganizationsUpdating, 1) == 0);
+                // If it's currently updating, no need to update again,
+                // unless the list was never loaded: then wait for the update to end.
+                bool safeToUpdate = _isPlatinumTierOrganizationsUpdating.Wait(0);
                 if (safeToUpdate)
                 {
                     try
@@ -107,8 +105,13 @@ namespace Lorraria.Common.Azure
                     }
                     finally
                     {
-                        Interlocked.Exchange(ref _isPlatinumTierOrganizationsUpdating, 0);
+                        _isPlatinumTierOrganizationsUpdating.Release();
                     }
+                }
+                else if (lastUpdateMs == DateTimeOffset.MinValue.ToUnixTimeMilliseconds())
+                {
+                    await _isPlatinumTierOrganizationsUpdating.WaitAsync();
+                    _isPlatinumTierOrganizationsUpdating.Release();
                 }
             }
 
