@@ -49,6 +49,8 @@ namespace Lorraria.Tests
 
             string path = await Helpers.SaveAsBlobAsync(_org, "policy.al3", contents, "tests");
             await Helpers.SendToBlobAsync(path + ".txt", "a text file");
+            await _archive.GetBlockBlobReference(path + ".txt").AcquireLeaseAsync(TimeSpan.FromSeconds(15), null);
+            await Assert.ThrowsAsync<StorageException>(() => Helpers.SendToBlobAsync(path + ".txt", "a text file under another's lease"));
 
             Assert.Equal($"incoming/from-tests/{_org}/{DateTime.UtcNow:yyyy.MM.dd}/policy.al3", path);
             Assert.Equal(contents, Helpers.ReadBytesFromBlob(path));

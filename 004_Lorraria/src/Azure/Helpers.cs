@@ -70,6 +70,7 @@ namespace Lorraria.Azure
       catch (Exception ex)
       {
         _logger.Error(ex, "Exception caught.");
+        throw;
       }
     }
 
