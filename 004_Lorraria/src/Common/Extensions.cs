@@ -74,8 +74,9 @@ namespace Lorraria.Common
 
         #region general
 
-        private static readonly byte[] _encryptionKey = new byte[32];
-        private static readonly byte[] _encryptionVector = new byte[16];
+        // a key and vector made afresh for each process: DecryptString reads back what Encrypt gave in the same process
+        private static readonly byte[] _encryptionKey = Rijndael.Create().Key;
+        private static readonly byte[] _encryptionVector = Rijndael.Create().IV;
         private static readonly ILogger _logger = LogManager.GetCurrentClassLogger();
 
         public static int BestLocationToHalve(this IEnumerable<int> list, string input)
